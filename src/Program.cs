@@ -22,9 +22,7 @@ namespace CallerInformation
 
             var polish = new CultureInfo("pl-PL");
             // With pl-PL this prints "1,2", not "1.2".
-            string t = (1.2).ToString(polish);
-
-            Console.WriteLine(t);
+            Console.WriteLine((1.2).ToString(polish));
 
             // Verbatim string: backslashes stay literal, no escaping needed.
             Console.WriteLine(@"C:\Users");
